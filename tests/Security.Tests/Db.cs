@@ -1,0 +1,61 @@
+namespace Security.Tests
+{
+    using System;
+    using MySqlConnector;
+    using NetSqlAzMan.Tdo.Programmability;
+    using global::Tdo;
+    using global::Tdo.Common.Config;
+
+    /// <summary>
+    /// The helper the tests run the callers with, and plain parameterised SQL for what no caller
+    /// adds or reads.
+    /// </summary>
+    internal static class Db
+    {
+        public static readonly TdoHelper Helper = new TdoHelper(TdoSettings.ConnectionString);
+
+        public static string Unique(string prefix)
+        {
+            return prefix + "-" + Guid.NewGuid().ToString("N");
+        }
+
+        public static int NewStore()
+        {
+            StoreInsertSP insert = new StoreInsertSP(Helper);
+            insert.ExecuteNonQuery(Unique("store"), "test store");
+            return insert.pRETURN_VALUE.Value;
+        }
+
+        public static int NewApplication(int storeId)
+        {
+            ApplicationInsertSP insert = new ApplicationInsertSP(Helper);
+            insert.ExecuteNonQuery(storeId, Unique("application"), "test application");
+            return insert.pRETURN_VALUE.Value;
+        }
+
+        /// <summary>
+        /// Runs one statement; its parameters are given as name, value pairs.
+        /// </summary>
+        public static object Scalar(string sql, params object[] parameters)
+        {
+            using (MySqlConnection connection = Helper.CreateConnection())
+            {
+                connection.Open();
+                using (MySqlCommand command = new MySqlCommand(sql, connection))
+                {
+                    for (int i = 0; i < parameters.Length; i += 2)
+                    {
+                        command.Parameters.AddWithValue((string)parameters[i], parameters[i + 1] ?? DBNull.Value);
+                    }
+                    object value = command.ExecuteScalar();
+                    return value is DBNull ? null : value;
+                }
+            }
+        }
+
+        public static long Count(string sql, params object[] parameters)
+        {
+            return Convert.ToInt64(Scalar(sql, parameters));
+        }
+    }
+}
