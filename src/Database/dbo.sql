@@ -151,4 +151,156 @@ BEGIN
     UPDATE Applications a SET a.Name = Name, a.Description = Description WHERE a.ApplicationId = Original_ApplicationId;
 END //
 
+-- Store groups, their members and store permissions
+
+CREATE PROCEDURE StoreGroupInsert(OUT RETURN_VALUE INT, IN StoreId INT, IN objectSid VARBINARY(85), IN Name VARCHAR(255), IN Description VARCHAR(1024), IN LDapQuery VARCHAR(4000), IN GroupType TINYINT UNSIGNED)
+BEGIN
+    INSERT INTO StoreGroups (StoreId, objectSid, Name, Description, LDapQuery, GroupType)
+        VALUES (StoreId, objectSid, Name, Description, LDapQuery, GroupType);
+    SET RETURN_VALUE = LAST_INSERT_ID();
+END //
+
+CREATE PROCEDURE StoreGroupUpdate(OUT RETURN_VALUE INT, IN StoreId INT, IN objectSid VARBINARY(85), IN Name VARCHAR(255), IN Description VARCHAR(1024), IN LDapQuery VARCHAR(4000), IN GroupType TINYINT UNSIGNED, IN Original_StoreGroupId INT)
+BEGIN
+    UPDATE StoreGroups g
+        SET g.objectSid = objectSid, g.Name = Name, g.Description = Description, g.LDapQuery = LDapQuery, g.GroupType = GroupType
+        WHERE g.StoreGroupId = Original_StoreGroupId AND g.StoreId = StoreId;
+END //
+
+CREATE PROCEDURE StoreGroupMemberInsert(OUT RETURN_VALUE INT, IN StoreId INT, IN StoreGroupId INT, IN objectSid VARBINARY(85), IN WhereDefined TINYINT UNSIGNED, IN IsMember BOOLEAN)
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM StoreGroups g WHERE g.StoreGroupId = StoreGroupId AND g.StoreId = StoreId) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Store group not found.';
+    END IF;
+    INSERT INTO StoreGroupMembers (StoreGroupId, objectSid, WhereDefined, IsMember)
+        VALUES (StoreGroupId, objectSid, WhereDefined, IsMember);
+    SET RETURN_VALUE = LAST_INSERT_ID();
+END //
+
+CREATE PROCEDURE StoreGroupMemberUpdate(OUT RETURN_VALUE INT, IN StoreId INT, IN StoreGroupId INT, IN objectSid VARBINARY(85), IN WhereDefined TINYINT UNSIGNED, IN IsMember BOOLEAN, IN Original_StoreGroupMemberId INT)
+BEGIN
+    UPDATE StoreGroupMembers m
+        JOIN StoreGroups g ON g.StoreGroupId = m.StoreGroupId
+        JOIN StoreGroups target ON target.StoreGroupId = StoreGroupId
+        SET m.StoreGroupId = StoreGroupId, m.objectSid = objectSid, m.WhereDefined = WhereDefined, m.IsMember = IsMember
+        WHERE m.StoreGroupMemberId = Original_StoreGroupMemberId AND g.StoreId = StoreId AND target.StoreId = StoreId;
+END //
+
+CREATE PROCEDURE StoreGroupMemberDelete(OUT RETURN_VALUE INT, IN StoreId INT, IN StoreGroupMemberId INT)
+BEGIN
+    DELETE m FROM StoreGroupMembers m
+        JOIN StoreGroups g ON g.StoreGroupId = m.StoreGroupId
+        WHERE m.StoreGroupMemberId = StoreGroupMemberId AND g.StoreId = StoreId;
+END //
+
+CREATE PROCEDURE StorePermissionInsert(OUT RETURN_VALUE INT, IN StoreId INT, IN SqlUserOrRole VARCHAR(128), IN IsSqlRole BOOLEAN, IN NetSqlAzManFixedServerRole TINYINT UNSIGNED)
+BEGIN
+    INSERT INTO StorePermissions (StoreId, SqlUserOrRole, IsSqlRole, NetSqlAzManFixedServerRole)
+        VALUES (StoreId, SqlUserOrRole, IsSqlRole, NetSqlAzManFixedServerRole);
+    SET RETURN_VALUE = LAST_INSERT_ID();
+END //
+
+CREATE PROCEDURE StorePermissionDelete(OUT RETURN_VALUE INT, IN StorePermissionId INT, IN StoreId INT)
+BEGIN
+    DELETE p FROM StorePermissions p WHERE p.StorePermissionId = StorePermissionId AND p.StoreId = StoreId;
+END //
+
+-- The name must be an account or a role on the server; a role is marked is_role = 'Y'.
+CREATE PROCEDURE GrantStoreAccess(OUT RETURN_VALUE INT, IN StoreId INT, IN SqlUserOrRole VARCHAR(128), IN NetSqlAzManFixedServerRole TINYINT UNSIGNED)
+BEGIN
+    DECLARE isRole BOOLEAN;
+    SELECT MAX(u.is_role = 'Y') INTO isRole FROM mysql.user u WHERE u.User = SqlUserOrRole;
+    IF isRole IS NULL THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'User or role not found.';
+    END IF;
+    SELECT p.StorePermissionId INTO RETURN_VALUE FROM StorePermissions p
+        WHERE p.StoreId = StoreId AND p.SqlUserOrRole = SqlUserOrRole AND p.NetSqlAzManFixedServerRole = NetSqlAzManFixedServerRole
+        LIMIT 1;
+    IF RETURN_VALUE IS NULL THEN
+        INSERT INTO StorePermissions (StoreId, SqlUserOrRole, IsSqlRole, NetSqlAzManFixedServerRole)
+            VALUES (StoreId, SqlUserOrRole, isRole, NetSqlAzManFixedServerRole);
+        SET RETURN_VALUE = LAST_INSERT_ID();
+    END IF;
+END //
+
+-- Application groups, their members and application permissions
+
+CREATE PROCEDURE ApplicationGroupInsert(OUT RETURN_VALUE INT, IN ApplicationId INT, IN objectSid VARBINARY(85), IN Name VARCHAR(255), IN Description VARCHAR(1024), IN LDapQuery VARCHAR(4000), IN GroupType TINYINT UNSIGNED)
+BEGIN
+    INSERT INTO ApplicationGroups (ApplicationId, objectSid, Name, Description, LDapQuery, GroupType)
+        VALUES (ApplicationId, objectSid, Name, Description, LDapQuery, GroupType);
+    SET RETURN_VALUE = LAST_INSERT_ID();
+END //
+
+CREATE PROCEDURE ApplicationGroupUpdate(OUT RETURN_VALUE INT, IN objectSid VARBINARY(85), IN Name VARCHAR(255), IN Description VARCHAR(1024), IN LDapQuery VARCHAR(4000), IN GroupType TINYINT UNSIGNED, IN Original_ApplicationGroupId INT, IN ApplicationId INT)
+BEGIN
+    UPDATE ApplicationGroups g
+        SET g.objectSid = objectSid, g.Name = Name, g.Description = Description, g.LDapQuery = LDapQuery, g.GroupType = GroupType
+        WHERE g.ApplicationGroupId = Original_ApplicationGroupId AND g.ApplicationId = ApplicationId;
+END //
+
+CREATE PROCEDURE ApplicationGroupMemberInsert(OUT RETURN_VALUE INT, IN ApplicationGroupId INT, IN objectSid VARBINARY(85), IN WhereDefined TINYINT UNSIGNED, IN IsMember BOOLEAN, IN ApplicationId INT)
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM ApplicationGroups g WHERE g.ApplicationGroupId = ApplicationGroupId AND g.ApplicationId = ApplicationId) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Application group not found.';
+    END IF;
+    INSERT INTO ApplicationGroupMembers (ApplicationGroupId, objectSid, WhereDefined, IsMember)
+        VALUES (ApplicationGroupId, objectSid, WhereDefined, IsMember);
+    SET RETURN_VALUE = LAST_INSERT_ID();
+END //
+
+CREATE PROCEDURE ApplicationGroupMemberUpdate(OUT RETURN_VALUE INT, IN ApplicationGroupId INT, IN objectSid VARBINARY(85), IN WhereDefined TINYINT UNSIGNED, IN IsMember BOOLEAN, IN Original_ApplicationGroupMemberId INT, IN ApplicationId INT)
+BEGIN
+    UPDATE ApplicationGroupMembers m
+        JOIN ApplicationGroups g ON g.ApplicationGroupId = m.ApplicationGroupId
+        JOIN ApplicationGroups target ON target.ApplicationGroupId = ApplicationGroupId
+        SET m.ApplicationGroupId = ApplicationGroupId, m.objectSid = objectSid, m.WhereDefined = WhereDefined, m.IsMember = IsMember
+        WHERE m.ApplicationGroupMemberId = Original_ApplicationGroupMemberId AND g.ApplicationId = ApplicationId AND target.ApplicationId = ApplicationId;
+END //
+
+CREATE PROCEDURE ApplicationGroupMemberDelete(OUT RETURN_VALUE INT, IN ApplicationGroupMemberId INT, IN ApplicationId INT)
+BEGIN
+    DELETE m FROM ApplicationGroupMembers m
+        JOIN ApplicationGroups g ON g.ApplicationGroupId = m.ApplicationGroupId
+        WHERE m.ApplicationGroupMemberId = ApplicationGroupMemberId AND g.ApplicationId = ApplicationId;
+END //
+
+CREATE PROCEDURE ApplicationPermissionInsert(OUT RETURN_VALUE INT, IN ApplicationId INT, IN SqlUserOrRole VARCHAR(128), IN IsSqlRole BOOLEAN, IN NetSqlAzManFixedServerRole TINYINT UNSIGNED)
+BEGIN
+    INSERT INTO ApplicationPermissions (ApplicationId, SqlUserOrRole, IsSqlRole, NetSqlAzManFixedServerRole)
+        VALUES (ApplicationId, SqlUserOrRole, IsSqlRole, NetSqlAzManFixedServerRole);
+    SET RETURN_VALUE = LAST_INSERT_ID();
+END //
+
+CREATE PROCEDURE ApplicationPermissionDelete(OUT RETURN_VALUE INT, IN ApplicationPermissionId INT, IN ApplicationId INT)
+BEGIN
+    DELETE p FROM ApplicationPermissions p WHERE p.ApplicationPermissionId = ApplicationPermissionId AND p.ApplicationId = ApplicationId;
+END //
+
+CREATE PROCEDURE GrantApplicationAccess(OUT RETURN_VALUE INT, IN ApplicationId INT, IN SqlUserOrRole VARCHAR(128), IN NetSqlAzManFixedServerRole TINYINT UNSIGNED)
+BEGIN
+    DECLARE isRole BOOLEAN;
+    SELECT MAX(u.is_role = 'Y') INTO isRole FROM mysql.user u WHERE u.User = SqlUserOrRole;
+    IF isRole IS NULL THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'User or role not found.';
+    END IF;
+    SELECT p.ApplicationPermissionId INTO RETURN_VALUE FROM ApplicationPermissions p
+        WHERE p.ApplicationId = ApplicationId AND p.SqlUserOrRole = SqlUserOrRole AND p.NetSqlAzManFixedServerRole = NetSqlAzManFixedServerRole
+        LIMIT 1;
+    IF RETURN_VALUE IS NULL THEN
+        INSERT INTO ApplicationPermissions (ApplicationId, SqlUserOrRole, IsSqlRole, NetSqlAzManFixedServerRole)
+            VALUES (ApplicationId, SqlUserOrRole, isRole, NetSqlAzManFixedServerRole);
+        SET RETURN_VALUE = LAST_INSERT_ID();
+    END IF;
+END //
+
+CREATE PROCEDURE RevokeApplicationAccess(OUT RETURN_VALUE INT, IN ApplicationId INT, IN SqlUserOrRole VARCHAR(128), IN NetSqlAzManFixedServerRole TINYINT UNSIGNED)
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM Applications a WHERE a.ApplicationId = ApplicationId) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Application not found.';
+    END IF;
+    DELETE p FROM ApplicationPermissions p
+        WHERE p.ApplicationId = ApplicationId AND p.SqlUserOrRole = SqlUserOrRole AND p.NetSqlAzManFixedServerRole = NetSqlAzManFixedServerRole;
+END //
+
 DELIMITER ;

@@ -33,6 +33,33 @@ namespace Security.Tests
             return insert.pRETURN_VALUE.Value;
         }
 
+        public static readonly byte[] Sid = { 1, 1, 0, 0, 0, 0, 0, 5, 21, 0, 0, 0 };
+
+        public static int NewStoreGroup(int storeId)
+        {
+            StoreGroupInsertSP insert = new StoreGroupInsertSP(Helper);
+            insert.ExecuteNonQuery(storeId, Sid, Unique("group"), "test group", "", 0);
+            return insert.pRETURN_VALUE.Value;
+        }
+
+        public static int NewApplicationGroup(int applicationId)
+        {
+            ApplicationGroupInsertSP insert = new ApplicationGroupInsertSP(Helper);
+            insert.ExecuteNonQuery(applicationId, Sid, Unique("group"), "test group", "", 0);
+            return insert.pRETURN_VALUE.Value;
+        }
+
+        /// <summary>
+        /// Creates an account, or a role, on the database server. The name is made here, so it is
+        /// safe to write into the statement.
+        /// </summary>
+        public static string NewServerPrincipal(bool role)
+        {
+            string name = "t" + Guid.NewGuid().ToString("N").Substring(0, 16);
+            Scalar((role ? "CREATE ROLE `" : "CREATE USER `") + name + "`");
+            return name;
+        }
+
         /// <summary>
         /// Runs one statement; its parameters are given as name, value pairs.
         /// </summary>
@@ -51,6 +78,14 @@ namespace Security.Tests
                     return value is DBNull ? null : value;
                 }
             }
+        }
+
+        /// <summary>
+        /// Reads one column of the row whose key column holds the id.
+        /// </summary>
+        public static object Field(string column, string table, string key, int id)
+        {
+            return Scalar("SELECT " + column + " FROM " + table + " WHERE " + key + " = @id", "@id", id);
         }
 
         public static long Count(string sql, params object[] parameters)

@@ -15,7 +15,7 @@ namespace Security.Tests
 
             insert.ExecuteNonQuery(name, "d");
 
-            Assert.Equal(name, Db.Scalar("SELECT Name FROM Stores WHERE StoreId = @id", "@id", insert.pRETURN_VALUE.Value));
+            Assert.Equal(name, Db.Field("Name", "Stores", "StoreId", insert.pRETURN_VALUE.Value));
             Assert.Throws<MySqlException>(() => insert.ExecuteNonQuery(name, "again"));
             Assert.Equal(1, Db.Count("SELECT COUNT(*) FROM Stores WHERE Name = @name", "@name", name));
         }
@@ -25,16 +25,16 @@ namespace Security.Tests
         {
             int storeId = Db.NewStore();
             int otherId = Db.NewStore();
-            object otherName = Db.Scalar("SELECT Name FROM Stores WHERE StoreId = @id", "@id", otherId);
+            object otherName = Db.Field("Name", "Stores", "StoreId", otherId);
             string name = Db.Unique("Renamed");
 
             StoreUpdateSP update = new StoreUpdateSP(Db.Helper);
             update.AssignParameterValues(name, "new description", storeId);
             update.FillDataTable();
 
-            Assert.Equal(name, Db.Scalar("SELECT Name FROM Stores WHERE StoreId = @id", "@id", storeId));
-            Assert.Equal("new description", Db.Scalar("SELECT Description FROM Stores WHERE StoreId = @id", "@id", storeId));
-            Assert.Equal(otherName, Db.Scalar("SELECT Name FROM Stores WHERE StoreId = @id", "@id", otherId));
+            Assert.Equal(name, Db.Field("Name", "Stores", "StoreId", storeId));
+            Assert.Equal("new description", Db.Field("Description", "Stores", "StoreId", storeId));
+            Assert.Equal(otherName, Db.Field("Name", "Stores", "StoreId", otherId));
         }
 
         [Fact]
@@ -47,9 +47,9 @@ namespace Security.Tests
             insert.FillDataTable();
 
             int applicationId = insert.pRETURN_VALUE.Value;
-            Assert.Equal(storeId, Db.Scalar("SELECT StoreId FROM Applications WHERE ApplicationId = @id", "@id", applicationId));
-            Assert.Equal("Billing", Db.Scalar("SELECT Name FROM Applications WHERE ApplicationId = @id", "@id", applicationId));
-            Assert.Null(Db.Scalar("SELECT Description FROM Applications WHERE ApplicationId = @id", "@id", applicationId));
+            Assert.Equal(storeId, Db.Field("StoreId", "Applications", "ApplicationId", applicationId));
+            Assert.Equal("Billing", Db.Field("Name", "Applications", "ApplicationId", applicationId));
+            Assert.Null(Db.Field("Description", "Applications", "ApplicationId", applicationId));
         }
 
         [Fact]
@@ -72,9 +72,9 @@ namespace Security.Tests
             ApplicationUpdateSP update = new ApplicationUpdateSP(Db.Helper);
             update.ExecuteNonQuery("Payroll", "pays", applicationId);
 
-            Assert.Equal("Payroll", Db.Scalar("SELECT Name FROM Applications WHERE ApplicationId = @id", "@id", applicationId));
-            Assert.Equal("pays", Db.Scalar("SELECT Description FROM Applications WHERE ApplicationId = @id", "@id", applicationId));
-            Assert.Equal("test application", Db.Scalar("SELECT Description FROM Applications WHERE ApplicationId = @id", "@id", otherId));
+            Assert.Equal("Payroll", Db.Field("Name", "Applications", "ApplicationId", applicationId));
+            Assert.Equal("pays", Db.Field("Description", "Applications", "ApplicationId", applicationId));
+            Assert.Equal("test application", Db.Field("Description", "Applications", "ApplicationId", otherId));
         }
     }
 }
