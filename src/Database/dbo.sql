@@ -303,4 +303,100 @@ BEGIN
         WHERE p.ApplicationId = ApplicationId AND p.SqlUserOrRole = SqlUserOrRole AND p.NetSqlAzManFixedServerRole = NetSqlAzManFixedServerRole;
 END //
 
+-- Items, their hierarchy and business rules
+
+CREATE PROCEDURE ItemUpdate(OUT RETURN_VALUE INT, IN Name VARCHAR(255), IN Description VARCHAR(1024), IN ItemType TINYINT UNSIGNED, IN Original_ItemId INT, IN ApplicationId INT)
+BEGIN
+    UPDATE Items i SET i.Name = Name, i.Description = Description, i.ItemType = ItemType
+        WHERE i.ItemId = Original_ItemId AND i.ApplicationId = ApplicationId;
+END //
+
+CREATE PROCEDURE ItemsHierarchyInsert(OUT RETURN_VALUE INT, IN ItemId INT, IN MemberOfItemId INT, IN ApplicationId INT)
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM Items i WHERE i.ItemId = ItemId AND i.ApplicationId = ApplicationId)
+       OR NOT EXISTS (SELECT 1 FROM Items i WHERE i.ItemId = MemberOfItemId AND i.ApplicationId = ApplicationId) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Item not found.';
+    END IF;
+    INSERT INTO ItemsHierarchy (ItemId, MemberOfItemId) VALUES (ItemId, MemberOfItemId);
+END //
+
+CREATE PROCEDURE ItemsHierarchyDelete(OUT RETURN_VALUE INT, IN ItemId INT, IN MemberOfItemId INT, IN ApplicationId INT)
+BEGIN
+    DELETE h FROM ItemsHierarchy h
+        JOIN Items i ON i.ItemId = h.ItemId
+        WHERE h.ItemId = ItemId AND h.MemberOfItemId = MemberOfItemId AND i.ApplicationId = ApplicationId;
+END //
+
+CREATE PROCEDURE ReloadBizRule(OUT RETURN_VALUE INT, IN ItemId INT, IN BizRuleId INT, IN ApplicationId INT)
+BEGIN
+    UPDATE Items i SET i.BizRuleId = BizRuleId WHERE i.ItemId = ItemId AND i.ApplicationId = ApplicationId;
+END //
+
+CREATE PROCEDURE BizRuleDelete(OUT RETURN_VALUE INT, IN BizRuleId INT, IN ApplicationId INT)
+BEGIN
+    IF EXISTS (SELECT 1 FROM Items i WHERE i.BizRuleId = BizRuleId AND i.ApplicationId = ApplicationId) THEN
+        UPDATE Items i SET i.BizRuleId = NULL WHERE i.BizRuleId = BizRuleId;
+        DELETE b FROM BizRules b WHERE b.BizRuleId = BizRuleId;
+    END IF;
+END //
+
+-- Authorizations and their attributes
+
+CREATE PROCEDURE AuthorizationInsert(OUT RETURN_VALUE INT, IN ItemId INT, IN ownerSid VARBINARY(85), IN ownerSidWhereDefined TINYINT UNSIGNED, IN objectSid VARBINARY(85), IN objectSidWhereDefined TINYINT UNSIGNED, IN AuthorizationType TINYINT UNSIGNED, IN ValidFrom DATETIME, IN ValidTo DATETIME, IN ApplicationId INT)
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM Items i WHERE i.ItemId = ItemId AND i.ApplicationId = ApplicationId) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Item not found.';
+    END IF;
+    INSERT INTO Authorizations (ItemId, ownerSid, ownerSidWhereDefined, objectSid, objectSidWhereDefined, AuthorizationType, ValidFrom, ValidTo)
+        VALUES (ItemId, ownerSid, ownerSidWhereDefined, objectSid, objectSidWhereDefined, AuthorizationType, ValidFrom, ValidTo);
+    SET RETURN_VALUE = LAST_INSERT_ID();
+END //
+
+CREATE PROCEDURE AuthorizationUpdate(OUT RETURN_VALUE INT, IN ItemId INT, IN ownerSid VARBINARY(85), IN ownerSidWhereDefined TINYINT UNSIGNED, IN objectSid VARBINARY(85), IN objectSidWhereDefined TINYINT UNSIGNED, IN AuthorizationType TINYINT UNSIGNED, IN ValidFrom DATETIME, IN ValidTo DATETIME, IN Original_AuthorizationId INT, IN ApplicationId INT)
+BEGIN
+    UPDATE Authorizations a
+        JOIN Items i ON i.ItemId = a.ItemId
+        JOIN Items target ON target.ItemId = ItemId
+        SET a.ItemId = ItemId, a.ownerSid = ownerSid, a.ownerSidWhereDefined = ownerSidWhereDefined,
+            a.objectSid = objectSid, a.objectSidWhereDefined = objectSidWhereDefined,
+            a.AuthorizationType = AuthorizationType, a.ValidFrom = ValidFrom, a.ValidTo = ValidTo
+        WHERE a.AuthorizationId = Original_AuthorizationId AND i.ApplicationId = ApplicationId AND target.ApplicationId = ApplicationId;
+END //
+
+CREATE PROCEDURE AuthorizationDelete(OUT RETURN_VALUE INT, IN AuthorizationId INT, IN ApplicationId INT)
+BEGIN
+    IF EXISTS (SELECT 1 FROM Authorizations a JOIN Items i ON i.ItemId = a.ItemId
+               WHERE a.AuthorizationId = AuthorizationId AND i.ApplicationId = ApplicationId) THEN
+        DELETE aa FROM AuthorizationAttributes aa WHERE aa.AuthorizationId = AuthorizationId;
+        DELETE a FROM Authorizations a WHERE a.AuthorizationId = AuthorizationId;
+    END IF;
+END //
+
+CREATE PROCEDURE AuthorizationAttributeInsert(OUT RETURN_VALUE INT, IN AuthorizationId INT, IN AttributeKey VARCHAR(255), IN AttributeValue VARCHAR(4000), IN ApplicationId INT)
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM Authorizations a JOIN Items i ON i.ItemId = a.ItemId
+                   WHERE a.AuthorizationId = AuthorizationId AND i.ApplicationId = ApplicationId) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Authorization not found.';
+    END IF;
+    INSERT INTO AuthorizationAttributes (AuthorizationId, AttributeKey, AttributeValue) VALUES (AuthorizationId, AttributeKey, AttributeValue);
+    SET RETURN_VALUE = LAST_INSERT_ID();
+END //
+
+CREATE PROCEDURE AuthorizationAttributeUpdate(OUT RETURN_VALUE INT, IN AttributeKey VARCHAR(255), IN AttributeValue VARCHAR(4000), IN Original_AuthorizationAttributeId INT, IN ApplicationId INT)
+BEGIN
+    UPDATE AuthorizationAttributes aa
+        JOIN Authorizations a ON a.AuthorizationId = aa.AuthorizationId
+        JOIN Items i ON i.ItemId = a.ItemId
+        SET aa.AttributeKey = AttributeKey, aa.AttributeValue = AttributeValue
+        WHERE aa.AuthorizationAttributeId = Original_AuthorizationAttributeId AND i.ApplicationId = ApplicationId;
+END //
+
+CREATE PROCEDURE AuthorizationAttributeDelete(OUT RETURN_VALUE INT, IN AuthorizationAttributeId INT, IN ApplicationId INT)
+BEGIN
+    DELETE aa FROM AuthorizationAttributes aa
+        JOIN Authorizations a ON a.AuthorizationId = aa.AuthorizationId
+        JOIN Items i ON i.ItemId = a.ItemId
+        WHERE aa.AuthorizationAttributeId = AuthorizationAttributeId AND i.ApplicationId = ApplicationId;
+END //
+
 DELIMITER ;

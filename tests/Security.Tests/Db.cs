@@ -1,6 +1,7 @@
 namespace Security.Tests
 {
     using System;
+    using System.Data.SqlTypes;
     using MySqlConnector;
     using NetSqlAzMan.Tdo.Programmability;
     using global::Tdo;
@@ -46,6 +47,40 @@ namespace Security.Tests
         {
             ApplicationGroupInsertSP insert = new ApplicationGroupInsertSP(Helper);
             insert.ExecuteNonQuery(applicationId, Sid, Unique("group"), "test group", "", 0);
+            return insert.pRETURN_VALUE.Value;
+        }
+
+        /// <summary>
+        /// Adds an item (0 role, 1 task, 2 operation); no caller adds items.
+        /// </summary>
+        public static int NewItem(int applicationId, string name, byte itemType)
+        {
+            return Convert.ToInt32(Scalar("INSERT INTO Items (ApplicationId, Name, Description, ItemType) VALUES (@a, @n, 'test item', @t); SELECT LAST_INSERT_ID()",
+                "@a", applicationId, "@n", name, "@t", itemType));
+        }
+
+        /// <summary>
+        /// Adds a business rule; no caller adds them.
+        /// </summary>
+        public static int NewBizRule(string source)
+        {
+            return Convert.ToInt32(Scalar("INSERT INTO BizRules (BizRuleSource) VALUES (@s); SELECT LAST_INSERT_ID()", "@s", source));
+        }
+
+        /// <summary>
+        /// Authorizes the SID on the item, without validity dates.
+        /// </summary>
+        public static int NewAuthorization(int applicationId, int itemId, byte[] objectSid, byte authorizationType)
+        {
+            AuthorizationInsertSP insert = new AuthorizationInsertSP(Helper);
+            insert.ExecuteNonQuery(itemId, Sid, 0, objectSid, 0, authorizationType, SqlDateTime.Null, SqlDateTime.Null, applicationId);
+            return insert.pRETURN_VALUE.Value;
+        }
+
+        public static int NewAttribute(int applicationId, int authorizationId, string key, string value)
+        {
+            AuthorizationAttributeInsertSP insert = new AuthorizationAttributeInsertSP(Helper);
+            insert.ExecuteNonQuery(authorizationId, key, value, applicationId);
             return insert.pRETURN_VALUE.Value;
         }
 
