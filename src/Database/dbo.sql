@@ -399,4 +399,101 @@ BEGIN
         WHERE aa.AuthorizationAttributeId = AuthorizationAttributeId AND i.ApplicationId = ApplicationId;
 END //
 
+-- The access check and the role member list
+
+-- TOKEN holds the user's SID, then USERGROUPSCOUNT group SIDs, back to back; a SID is
+-- 8 + 4 * (its second byte) bytes long. The items that take part are the item and every item it is
+-- a member of, at any depth. An authorization applies when it is not neutral, VALIDFOR lies within
+-- its dates and its objectSid is one of the token's SIDs or a store or application group that has
+-- one of them as a member (IsMember 1) and none as an excluded one (IsMember 0). LDAPPATH is not
+-- used: there is no directory server, and groups are judged by their member rows alone.
+CREATE PROCEDURE DirectCheckAccess(OUT RETURN_VALUE INT, IN STORENAME VARCHAR(255), IN APPLICATIONNAME VARCHAR(255), IN ITEMNAME VARCHAR(255), IN OPERATIONSONLY BOOLEAN, IN TOKEN LONGBLOB, IN USERGROUPSCOUNT INT, IN VALIDFOR DATETIME, IN LDAPPATH VARCHAR(4000), INOUT AUTHORIZATION_TYPE TINYINT UNSIGNED, IN RETRIEVEATTRIBUTES BOOLEAN)
+BEGIN
+    DECLARE vStoreId, vApplicationId, vItemId INT;
+    DECLARE vPosition INT DEFAULT 1;
+    DECLARE vSidLength, vSidIndex INT DEFAULT 0;
+
+    SELECT s.StoreId INTO vStoreId FROM Stores s WHERE s.Name = STORENAME;
+    IF vStoreId IS NULL THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Store not found.';
+    END IF;
+    SELECT a.ApplicationId INTO vApplicationId FROM Applications a WHERE a.StoreId = vStoreId AND a.Name = APPLICATIONNAME;
+    IF vApplicationId IS NULL THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Application not found.';
+    END IF;
+    SELECT i.ItemId INTO vItemId FROM Items i
+        WHERE i.ApplicationId = vApplicationId AND i.Name = ITEMNAME AND (NOT OPERATIONSONLY OR i.ItemType = 2);
+    IF vItemId IS NULL THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Item not found.';
+    END IF;
+
+    DROP TEMPORARY TABLE IF EXISTS CheckSids, CheckPrincipals, CheckItems, CheckAuthorizations;
+    CREATE TEMPORARY TABLE CheckSids (objectSid VARBINARY(85) PRIMARY KEY);
+    WHILE vSidIndex <= USERGROUPSCOUNT DO
+        SET vSidLength = 8 + 4 * ORD(SUBSTRING(TOKEN, vPosition + 1, 1));
+        INSERT IGNORE INTO CheckSids VALUES (SUBSTRING(TOKEN, vPosition, vSidLength));
+        SET vPosition = vPosition + vSidLength, vSidIndex = vSidIndex + 1;
+    END WHILE;
+
+    CREATE TEMPORARY TABLE CheckPrincipals SELECT c.objectSid FROM CheckSids c;
+    INSERT INTO CheckPrincipals
+        SELECT g.objectSid FROM StoreGroups g
+            JOIN StoreGroupMembers m ON m.StoreGroupId = g.StoreGroupId
+            JOIN CheckSids c ON c.objectSid = m.objectSid
+            WHERE g.StoreId = vStoreId
+            GROUP BY g.StoreGroupId, g.objectSid HAVING MIN(m.IsMember) = 1;
+    INSERT INTO CheckPrincipals
+        SELECT g.objectSid FROM ApplicationGroups g
+            JOIN ApplicationGroupMembers m ON m.ApplicationGroupId = g.ApplicationGroupId
+            JOIN CheckSids c ON c.objectSid = m.objectSid
+            WHERE g.ApplicationId = vApplicationId
+            GROUP BY g.ApplicationGroupId, g.objectSid HAVING MIN(m.IsMember) = 1;
+
+    -- UNION drops the rows already found, so a cycle in the hierarchy ends the recursion.
+    CREATE TEMPORARY TABLE CheckItems
+        WITH RECURSIVE Taking (ItemId) AS (
+            SELECT vItemId
+            UNION
+            SELECT h.MemberOfItemId FROM ItemsHierarchy h JOIN Taking t ON h.ItemId = t.ItemId)
+        SELECT t.ItemId FROM Taking t;
+
+    CREATE TEMPORARY TABLE CheckAuthorizations
+        SELECT a.AuthorizationId, a.ItemId, a.AuthorizationType FROM Authorizations a
+            JOIN CheckItems t ON t.ItemId = a.ItemId
+            WHERE a.AuthorizationType <> 0
+              AND (a.ValidFrom IS NULL OR a.ValidFrom <= VALIDFOR)
+              AND (a.ValidTo IS NULL OR a.ValidTo >= VALIDFOR)
+              AND a.objectSid IN (SELECT p.objectSid FROM CheckPrincipals p);
+
+    -- Merge: deny (2) over allow with delegation (3) over allow (1) over neutral (0).
+    SELECT CASE WHEN MAX(c.AuthorizationType = 2) THEN 2 WHEN MAX(c.AuthorizationType = 3) THEN 3
+                WHEN MAX(c.AuthorizationType = 1) THEN 1 ELSE 0 END
+        INTO AUTHORIZATION_TYPE FROM CheckAuthorizations c;
+
+    SELECT i.ItemId, i.Name, i.ItemType, IFNULL(m.AuthorizationType, 0) AS AuthorizationType, i.BizRuleId, b.BizRuleSource
+        FROM CheckItems t
+        JOIN Items i ON i.ItemId = t.ItemId
+        LEFT JOIN BizRules b ON b.BizRuleId = i.BizRuleId
+        LEFT JOIN (SELECT c.ItemId, CASE WHEN MAX(c.AuthorizationType = 2) THEN 2 WHEN MAX(c.AuthorizationType = 3) THEN 3
+                                         WHEN MAX(c.AuthorizationType = 1) THEN 1 ELSE 0 END AS AuthorizationType
+                   FROM CheckAuthorizations c GROUP BY c.ItemId) m ON m.ItemId = i.ItemId;
+    IF RETRIEVEATTRIBUTES THEN
+        SELECT aa.AttributeKey, aa.AttributeValue FROM AuthorizationAttributes aa
+            JOIN CheckAuthorizations c ON c.AuthorizationId = aa.AuthorizationId;
+    END IF;
+
+    DROP TEMPORARY TABLE CheckSids, CheckPrincipals, CheckItems, CheckAuthorizations;
+    SET RETURN_VALUE = 0;
+END //
+
+-- Every account or role that has been granted the role on the server.
+CREATE PROCEDURE helplogins(OUT RETURN_VALUE INT, IN rolename VARCHAR(128))
+BEGIN
+    SELECT r.User AS SqlUserOrRole, MAX(u.is_role = 'Y') AS IsSqlRole
+        FROM mysql.roles_mapping r JOIN mysql.user u ON u.User = r.User AND u.Host = r.Host
+        WHERE r.Role = rolename
+        GROUP BY r.User ORDER BY r.User;
+    SET RETURN_VALUE = 0;
+END //
+
 DELIMITER ;
