@@ -56,16 +56,16 @@ namespace Security.Tests
             return this.user.Concat(this.group).ToArray();
         }
 
-        private DirectCheckAccessSP Check(string itemName, bool retrieveAttributes)
+        private DirectCheckAccessSP Check(bool retrieveAttributes)
         {
             DirectCheckAccessSP check = new DirectCheckAccessSP(Db.Helper);
-            check.AssignParameterValues(this.storeName, "Payroll", itemName, false, this.Token(), 1, Now, "", 0, retrieveAttributes);
+            check.AssignParameterValues(this.storeName, "Payroll", "Read", false, this.Token(), 1, Now, "", 0, retrieveAttributes);
             return check;
         }
 
         private byte CheckRead()
         {
-            DirectCheckAccessSP check = this.Check("Read", false);
+            DirectCheckAccessSP check = this.Check(false);
             check.ExecuteNonQuery();
             return check.pAUTHORIZATION_TYPE.Value;
         }
@@ -113,8 +113,9 @@ namespace Security.Tests
         public void AGroupCountsForItsMembersButNotForAnExcludedOne()
         {
             byte[] storeGroup = NewSid(3);
-            new StoreGroupInsertSP(Db.Helper).ExecuteNonQuery(this.storeId, storeGroup, "Clerks", "d", "", 0);
-            int storeGroupId = Convert.ToInt32(Db.Scalar("SELECT StoreGroupId FROM StoreGroups WHERE StoreId = @s", "@s", this.storeId));
+            StoreGroupInsertSP storeGroupInsert = new StoreGroupInsertSP(Db.Helper);
+            storeGroupInsert.ExecuteNonQuery(this.storeId, storeGroup, "Clerks", "d", "", 0);
+            int storeGroupId = storeGroupInsert.pRETURN_VALUE.Value;
             new StoreGroupMemberInsertSP(Db.Helper).ExecuteNonQuery(this.storeId, storeGroupId, this.group, 0, true);
             byte[] applicationGroup = NewSid(4);
             int applicationGroupId = Db.NewApplicationGroup(this.applicationId);
@@ -159,7 +160,7 @@ namespace Security.Tests
             Db.NewAttribute(this.applicationId, applying, "limit", "10");
             int neutral = Db.NewAuthorization(this.applicationId, this.taskId, this.user, 0);
             Db.NewAttribute(this.applicationId, neutral, "ignored", "1");
-            DirectCheckAccessSP check = this.Check("Read", true);
+            DirectCheckAccessSP check = this.Check(true);
 
             DataSet result = check.FillDataSet();
 
@@ -167,7 +168,7 @@ namespace Security.Tests
             Assert.Equal("limit", attribute["AttributeKey"]);
             Assert.Equal("10", attribute["AttributeValue"]);
             Assert.Equal((byte)1, check.pAUTHORIZATION_TYPE.Value);
-            Assert.Single(this.Check("Read", false).FillDataSet().Tables.Cast<DataTable>());
+            Assert.Single(this.Check(false).FillDataSet().Tables.Cast<DataTable>());
         }
 
         [Fact]

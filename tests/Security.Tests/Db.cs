@@ -15,6 +15,11 @@ namespace Security.Tests
     {
         public static readonly TdoHelper Helper = new TdoHelper(TdoSettings.ConnectionString);
 
+        /// <summary>
+        /// A SID with one sub-authority (S-1-5-21).
+        /// </summary>
+        public static readonly byte[] Sid = { 1, 1, 0, 0, 0, 0, 0, 5, 21, 0, 0, 0 };
+
         public static string Unique(string prefix)
         {
             return prefix + "-" + Guid.NewGuid().ToString("N");
@@ -33,8 +38,6 @@ namespace Security.Tests
             insert.ExecuteNonQuery(storeId, Unique("application"), "test application");
             return insert.pRETURN_VALUE.Value;
         }
-
-        public static readonly byte[] Sid = { 1, 1, 0, 0, 0, 0, 0, 5, 21, 0, 0, 0 };
 
         public static int NewStoreGroup(int storeId)
         {
@@ -96,7 +99,8 @@ namespace Security.Tests
         }
 
         /// <summary>
-        /// Runs one statement; its parameters are given as name, value pairs.
+        /// Runs the SQL and returns the first column of its first row; the parameters are given as
+        /// name, value pairs.
         /// </summary>
         public static object Scalar(string sql, params object[] parameters)
         {
