@@ -37,9 +37,9 @@ namespace NetSqlAzMan.Tdo.Programmability
 			pITEMNAME.Direction = ParameterDirection.Input;
 			SqlParameter pOPERATIONSONLY = new SqlParameter("@OPERATIONSONLY", SqlDbType.Bit, 0);
 			pOPERATIONSONLY.Direction = ParameterDirection.Input;
-			// Size 2147483647 is the largest length an image parameter accepts, so the token is
+			// Size int.MaxValue is the largest length an image parameter accepts, so the token is
 			// never cut short by the declared size.
-			SqlParameter pTOKEN = new SqlParameter("@TOKEN", SqlDbType.Image, 2147483647);
+			SqlParameter pTOKEN = new SqlParameter("@TOKEN", SqlDbType.Image, int.MaxValue);
 			pTOKEN.Direction = ParameterDirection.Input;
 			SqlParameter pUSERGROUPSCOUNT = new SqlParameter("@USERGROUPSCOUNT", SqlDbType.Int, 0);
 			pUSERGROUPSCOUNT.Direction = ParameterDirection.Input;
